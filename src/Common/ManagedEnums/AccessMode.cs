@@ -1,0 +1,11 @@
+namespace EvvaLin.Models.Common.ManagedEnums
+{
+    public enum AccessMode
+    {
+        Now,
+        Ask,
+        AskThenAllow,
+        AskThenDeny,
+        Deny
+    }
+}

@@ -1,0 +1,10 @@
+namespace EvvaLin.Models.Common.ManagedEnums
+{
+    public enum AlertSeverity
+    {
+        Informational = 1,
+        Warning,
+        Error,
+        Critical
+    }
+}

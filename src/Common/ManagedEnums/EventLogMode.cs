@@ -1,0 +1,11 @@
+namespace EvvaLin.Models.Common.ManagedEnums
+{
+    public enum EventLogMode
+    {
+        InventoryOnlyUsesSchedule,
+        ImmediatelySendErrors,
+        ImmediatelySendErrorsAndWarnings,
+        ImmediatelySendAllButSecurity,
+        ImmediatelySendAll
+    }
+}

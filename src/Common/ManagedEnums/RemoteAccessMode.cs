@@ -1,0 +1,11 @@
+namespace EvvaLin.Models.Common.ManagedEnums
+{
+    public enum RemoteAccessMode
+    {
+        Silent,
+        Ask,
+        AskThenAllow,
+        AskThenDeny,
+        Deny
+    }
+}
