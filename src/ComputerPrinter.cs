@@ -1,4 +1,3 @@
-using EvvaLin.Util;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

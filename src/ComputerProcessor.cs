@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using EvvaLin.Util;
 
 
 namespace EvvaLin.Models

@@ -1,5 +1,4 @@
 using System;
-using EvvaLin.Util;
 using Newtonsoft.Json;
 using EvvaLin.Models.Common;
 
