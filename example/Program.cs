@@ -7,9 +7,10 @@ using Newtonsoft.Json;
 var computer = JsonConvert.DeserializeObject<Computer>(Console.In.ReadToEnd());
 
 Console.WriteLine($"EntityKey: {computer.EntityKey()}");
-Console.WriteLine($"IsCacheable: {computer.IsCacheable()}");
+var cacheable = computer.IsCacheable();
+Console.WriteLine($"IsCacheable: {cacheable}");
 
-if (computer.IsCacheable())
+if (cacheable)
 {
     var settings = new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, Formatting = Formatting.Indented };
     Console.WriteLine(JsonConvert.SerializeObject(computer.CreateCacheClone(), settings));
