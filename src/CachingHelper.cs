@@ -1,16 +1,17 @@
 namespace EvvaLin.Models
 {
     using System;
+    using System.Collections.Concurrent;
     using System.Collections.Generic;
     using System.Reflection;
 
     public static class CachingHelper
     {
-        private static Dictionary<Type, PropertyInfo[]> _propertyDictionary = new Dictionary<Type, PropertyInfo[]>();
+        private static ConcurrentDictionary<Type, PropertyInfo[]> _propertyDictionary = new ConcurrentDictionary<Type, PropertyInfo[]>();
         private static object _lockObject = new object();
-        private static Dictionary<Type, List<PropertyInfo>> _cloneableProperties = new Dictionary<Type, List<PropertyInfo>>();
-        private static Dictionary<Type, List<PropertyInfo>> _cacheableTestProperties = new Dictionary<Type, List<PropertyInfo>>();
-        private static Dictionary<Type, List<PropertyInfo>> _critcalTestProperties = new Dictionary<Type, List<PropertyInfo>>();
+        private static ConcurrentDictionary<Type, List<PropertyInfo>> _cloneableProperties = new ConcurrentDictionary<Type, List<PropertyInfo>>();
+        private static ConcurrentDictionary<Type, List<PropertyInfo>> _cacheableTestProperties = new ConcurrentDictionary<Type, List<PropertyInfo>>();
+        private static ConcurrentDictionary<Type, List<PropertyInfo>> _critcalTestProperties = new ConcurrentDictionary<Type, List<PropertyInfo>>();
 
         private static void GetPropertiesForType(Type modelType)
         {
@@ -61,10 +62,10 @@ namespace EvvaLin.Models
                                 }
                             }
                         }
-                        _cloneableProperties.Add(modelType, cloneableProperties);
-                        _cacheableTestProperties.Add(modelType, cacheableTestProperties);
-                        _critcalTestProperties.Add(modelType, critcalTestProperties);
-                        _propertyDictionary.Add(modelType, properties);
+                        _cloneableProperties.TryAdd(modelType, cloneableProperties);
+                        _cacheableTestProperties.TryAdd(modelType, cacheableTestProperties);
+                        _critcalTestProperties.TryAdd(modelType, critcalTestProperties);
+                        _propertyDictionary.TryAdd(modelType, properties);
                     }
                 }
             }
