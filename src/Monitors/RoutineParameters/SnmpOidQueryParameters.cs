@@ -15,13 +15,13 @@ namespace EvvaLin.Models.Monitors.RoutineParameters
         public string Username { get; set; }
         [DataMember(Name = "EncryptionMethod")]
         public SnmpOidQueryEncryptionMethod EncryptionMethod { get; set; }
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "EncryptionPassword")]
+        [DataMember(Name = "EncryptionPassword")]
         public string EncryptionPassword { get; set; }
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "AuthenticationMethod")]
+        [DataMember(Name = "AuthenticationMethod")]
         public SnmpOidQueryAuthenticationMethod AuthenticationMethod { get; set; }
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "AuthenticationPassword")]
+        [DataMember(Name = "AuthenticationPassword")]
         public string AuthenticationPassword { get; set; }
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "ObjectIdentifier")]
+        [DataMember(Name = "ObjectIdentifier")]
         public string ObjectIdentifier { get; set; }
     }
 }
